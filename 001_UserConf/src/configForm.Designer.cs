@@ -165,7 +165,6 @@ namespace UserConf
             // 
             // surfaceRB
             // 
-            this.surfaceRB.AutoCheck = false;
             this.surfaceRB.AutoSize = true;
             this.surfaceRB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.surfaceRB.Location = new System.Drawing.Point(6, 19);

@@ -34,8 +34,6 @@ namespace UserConf
             // matches ends up checked. An unknown value leaves all of them unchecked.
             if (Settings.Default.output != "")
             {
-                // surfaceRB has AutoCheck off, so a stored "surface" value is the only way it gets
-                // checked.
                 if (Settings.Default.output == "surface") { surfaceRB.Checked = true; }
                 else { surfaceRB.Checked = false; }
                 if (Settings.Default.output == "overlay") { overlayRB.Checked = true; }
@@ -100,7 +98,7 @@ namespace UserConf
 
             if (Settings.Default.sai != null)
             {
-                if (Settings.Default.sai == "sai") { saiRB.Checked = true; }
+                if (Settings.Default.sai == "sai" && Settings.Default.render == "") { saiRB.Checked = true; }
                 else { saiRB.Checked = false; }
             }
 
@@ -344,13 +342,13 @@ namespace UserConf
 
         /// <summary>
         /// Empty values fall back to the same defaults the designer preselects. These are Overlay,
-        /// Normal and the large window. aspect and sai are written as they stand, and an empty sai
-        /// appends nothing.
+        /// Normal and the large window; an empty render stays empty when sai is set, as SaI stores
+        /// it. aspect and sai are written as they stand, and an empty sai appends nothing.
         /// </summary>
         private static void WriteConf()
         {
             if(String.IsNullOrEmpty(output)){ output = "overlay"; Settings.Default.output = output; }
-            if (String.IsNullOrEmpty(render)) { render = "normal"; Settings.Default.render = render; }
+            if (String.IsNullOrEmpty(render) && String.IsNullOrEmpty(sai)) { render = "normal"; Settings.Default.render = render; }
             if (String.IsNullOrEmpty(windowSize)) { windowSize = "3x"; Settings.Default.windowSize = windowSize; }
             if (String.IsNullOrEmpty(windowResolution)) { windowResolution = "800x600"; Settings.Default.windowResolution = windowResolution; }
             if (String.IsNullOrEmpty(autoLock)) { autoLock = "false"; Settings.Default.autoLock = autoLock; }
