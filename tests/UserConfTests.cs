@@ -30,14 +30,14 @@ namespace FrontEnd.Tests
             Application.DoEvents();
         }
 
-        private T Find<T>(string name) where T : Control
+        private Control Find(string name)
         {
-            return (T)form.Controls.Find(name, true)[0];
+            return form.Controls.Find(name, true)[0];
         }
 
         private void Click(string name)
         {
-            Control control = Find<Control>(name);
+            Control control = Find(name);
             if (control is RadioButton) { ((RadioButton)control).PerformClick(); }
             else if (control is CheckBox) { ((CheckBox)control).Checked = !((CheckBox)control).Checked; }
             else { ((Button)control).PerformClick(); }
@@ -46,7 +46,7 @@ namespace FrontEnd.Tests
 
         private bool Checked(string name)
         {
-            Control control = Find<Control>(name);
+            Control control = Find(name);
             return control is RadioButton ? ((RadioButton)control).Checked : ((CheckBox)control).Checked;
         }
 
