@@ -14,11 +14,13 @@ namespace FrontEnd.Tests
     public class UserConfTests
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string confPath;
         private configForm form;
 
         public UserConfTests()
         {
             Directory.CreateDirectory(dir);
+            confPath = Path.Combine(dir, "dosbox.conf");
             Environment.CurrentDirectory = dir;
             Settings.Default.Reset();
         }
@@ -52,7 +54,7 @@ namespace FrontEnd.Tests
 
         private string Conf
         {
-            get { return File.ReadAllText(Path.Combine(dir, "dosbox.conf")); }
+            get { return File.ReadAllText(confPath); }
         }
 
         [Fact]
@@ -110,7 +112,7 @@ namespace FrontEnd.Tests
             Assert.False(Checked("autolockChkBox"));
             Assert.True(Checked("aspectChkBox"));
             Assert.Equal("", Settings.Default.output);
-            Assert.False(File.Exists(Path.Combine(dir, "dosbox.conf")));
+            Assert.False(File.Exists(confPath));
             form.Close();
         }
 
@@ -121,10 +123,10 @@ namespace FrontEnd.Tests
             Click("supersaiRB");
             Click("smallRB");
             Click("applyBtn");
-            File.Delete(Path.Combine(dir, "dosbox.conf"));
+            File.Delete(confPath);
             Click("cancelBtn");
             Assert.True(form.IsDisposed);
-            Assert.False(File.Exists(Path.Combine(dir, "dosbox.conf")));
+            Assert.False(File.Exists(confPath));
 
             Settings.Default.Reload();
             Open();
