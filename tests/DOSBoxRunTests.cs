@@ -13,7 +13,8 @@ namespace FrontEnd.Tests
     /// </summary>
     public class DOSBoxRunTests
     {
-        private readonly string game = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        // The space and the non-ASCII letter come escaped in the exe's CodeBase.
+        private readonly string game = Path.Combine(Path.GetTempPath(), "Game \u00fc " + Path.GetRandomFileName());
         private readonly string commandCON;
 
         public DOSBoxRunTests()
@@ -36,8 +37,8 @@ namespace FrontEnd.Tests
             start.RedirectStandardOutput = true;
             using (Process process = Process.Start(start))
             {
-                process.StandardOutput.ReadToEnd();
                 Assert.True(process.WaitForExit(60000), file + " did not end");
+                process.StandardOutput.ReadToEnd();
             }
         }
 

@@ -12,10 +12,10 @@ namespace DOSBoxRun
         //getting path of the game and setting paths to .bat and COMMAND.CON
         public static string runEXE = new Uri(Assembly.GetExecutingAssembly().CodeBase).AbsolutePath;
         /// <summary>
-        /// CodeBase is a URI, so AbsolutePath leaves spaces as "%20"; they are turned back into
-        /// spaces before building file paths.
+        /// CodeBase is a URI, so AbsolutePath leaves spaces and other characters escaped, such as
+        /// "%20"; they are unescaped before building file paths.
         /// </summary>
-        public static string path = Path.GetDirectoryName(runEXE).Replace("%20", " ");
+        public static string path = Uri.UnescapeDataString(Path.GetDirectoryName(runEXE));
         public static string batPath = path + "\\DOSBOX.BAT";
         private static string commandCON = path + "\\sciAudio\\COMMAND.CON";
         static string timeStamp = DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss");
@@ -80,7 +80,9 @@ namespace DOSBoxRun
                 Process[] processes = Process.GetProcessesByName("sciAudio");
                 foreach (Process p in processes)
                 {
-                    p.Kill();
+                    // sciAudio may stop on its own after reading the command, before it is killed.
+                    try { p.Kill(); }
+                    catch (InvalidOperationException) { }
                 }
             }
             else
