@@ -13,7 +13,7 @@ namespace FrontEnd.Tests
     /// </summary>
     public class DOSBoxRunTests
     {
-        // The space and the non-ASCII letter come escaped in the exe's CodeBase.
+        // A space and a non-ASCII letter, which the path of the exe's CodeBase URI escapes.
         private readonly string game = Path.Combine(Path.GetTempPath(), "Game \u00fc " + Path.GetRandomFileName());
         private readonly string commandCON;
 
