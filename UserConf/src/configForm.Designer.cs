@@ -3,7 +3,7 @@ namespace UserConf
     partial class configForm
     {
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label hintLabel;
         private System.Windows.Forms.GroupBox outputGroupBox;
         private System.Windows.Forms.RadioButton dDrawRB;
         private System.Windows.Forms.RadioButton openGLNBRB;
@@ -25,7 +25,7 @@ namespace UserConf
         private System.Windows.Forms.RadioButton advmameRB;
         private System.Windows.Forms.RadioButton normalRB;
         private System.Windows.Forms.RadioButton noneRB;
-        private System.Windows.Forms.GroupBox groupBox17;
+        private System.Windows.Forms.GroupBox windowSizeGroupBox;
         private System.Windows.Forms.RadioButton largeRB;
         private System.Windows.Forms.RadioButton smallRB;
         private System.Windows.Forms.Button defaultsBtn;
@@ -50,7 +50,7 @@ namespace UserConf
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(configForm));
-            this.label16 = new System.Windows.Forms.Label();
+            this.hintLabel = new System.Windows.Forms.Label();
             this.outputGroupBox = new System.Windows.Forms.GroupBox();
             this.dDrawRB = new System.Windows.Forms.RadioButton();
             this.openGLNBRB = new System.Windows.Forms.RadioButton();
@@ -72,7 +72,7 @@ namespace UserConf
             this.advmameRB = new System.Windows.Forms.RadioButton();
             this.normalRB = new System.Windows.Forms.RadioButton();
             this.noneRB = new System.Windows.Forms.RadioButton();
-            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.windowSizeGroupBox = new System.Windows.Forms.GroupBox();
             this.aspectChkBox = new System.Windows.Forms.CheckBox();
             this.largeRB = new System.Windows.Forms.RadioButton();
             this.smallRB = new System.Windows.Forms.RadioButton();
@@ -84,18 +84,18 @@ namespace UserConf
             this.outputGroupBox.SuspendLayout();
             this.sdlGroupBox.SuspendLayout();
             this.renderGroupBox.SuspendLayout();
-            this.groupBox17.SuspendLayout();
+            this.windowSizeGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // label16
+            // hintLabel
             // 
-            this.label16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(15, 269);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(252, 13);
-            this.label16.TabIndex = 15;
-            this.label16.Text = "Hover the cursor over a setting to see its description";
+            this.hintLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.hintLabel.AutoSize = true;
+            this.hintLabel.Location = new System.Drawing.Point(15, 269);
+            this.hintLabel.Name = "hintLabel";
+            this.hintLabel.Size = new System.Drawing.Size(252, 13);
+            this.hintLabel.TabIndex = 15;
+            this.hintLabel.Text = "Hover the cursor over a setting to see its description";
             // 
             // outputGroupBox
             // 
@@ -369,19 +369,19 @@ namespace UserConf
             this.toolTip.SetToolTip(this.noneRB, "No scaling");
             this.noneRB.UseVisualStyleBackColor = true;
             // 
-            // groupBox17
+            // windowSizeGroupBox
             // 
-            this.groupBox17.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox17.Controls.Add(this.aspectChkBox);
-            this.groupBox17.Controls.Add(this.largeRB);
-            this.groupBox17.Controls.Add(this.smallRB);
-            this.groupBox17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox17.Location = new System.Drawing.Point(12, 217);
-            this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(410, 48);
-            this.groupBox17.TabIndex = 5;
-            this.groupBox17.TabStop = false;
-            this.groupBox17.Text = "Window Size";
+            this.windowSizeGroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.windowSizeGroupBox.Controls.Add(this.aspectChkBox);
+            this.windowSizeGroupBox.Controls.Add(this.largeRB);
+            this.windowSizeGroupBox.Controls.Add(this.smallRB);
+            this.windowSizeGroupBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.windowSizeGroupBox.Location = new System.Drawing.Point(12, 217);
+            this.windowSizeGroupBox.Name = "windowSizeGroupBox";
+            this.windowSizeGroupBox.Size = new System.Drawing.Size(410, 48);
+            this.windowSizeGroupBox.TabIndex = 5;
+            this.windowSizeGroupBox.TabStop = false;
+            this.windowSizeGroupBox.Text = "Window Size";
             // 
             // aspectChkBox
             // 
@@ -475,8 +475,8 @@ namespace UserConf
             this.Controls.Add(this.okBtn);
             this.Controls.Add(this.cancelBtn);
             this.Controls.Add(this.defaultsBtn);
-            this.Controls.Add(this.label16);
-            this.Controls.Add(this.groupBox17);
+            this.Controls.Add(this.hintLabel);
+            this.Controls.Add(this.windowSizeGroupBox);
             this.Controls.Add(this.renderGroupBox);
             this.Controls.Add(this.outputGroupBox);
             this.Controls.Add(this.sdlGroupBox);
@@ -494,8 +494,8 @@ namespace UserConf
             this.sdlGroupBox.PerformLayout();
             this.renderGroupBox.ResumeLayout(false);
             this.renderGroupBox.PerformLayout();
-            this.groupBox17.ResumeLayout(false);
-            this.groupBox17.PerformLayout();
+            this.windowSizeGroupBox.ResumeLayout(false);
+            this.windowSizeGroupBox.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
