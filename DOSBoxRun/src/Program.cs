@@ -48,7 +48,6 @@ namespace DOSBoxRun
                     // Append exception message to log.
                     using (StreamWriter logfile = new StreamWriter(path + "\\error.log", true))
                     {
-                        string message = "Error: " + ex.Message;
                         logfile.WriteLine("Error: " + System.DateTime.Now.ToString("MM/dd/yyyy, h:mm:ss tt") + " " + ex.Message);
                     }
                 }
@@ -68,12 +67,11 @@ namespace DOSBoxRun
             if (File.Exists(commandCON))
             {
                 // Clear the file and write the command.
-                string append = Environment.NewLine + exitString;
                 // File.Create truncates any existing content, so the stop command replaces earlier
                 // commands instead of being appended after them.
                 File.Create(commandCON).Close();
                 StreamWriter commandFile = new StreamWriter(commandCON, true);
-                commandFile.WriteLine(append);
+                commandFile.WriteLine(Environment.NewLine + exitString);
                 commandFile.Close();
 
                 //End the sciAudio process so that it will shutdown if it hasn't yet.
